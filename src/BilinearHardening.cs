@@ -14,7 +14,7 @@ namespace Melmedex.MngdEngrData.ChartDataProvider.Plasticity
     {
         #region "Public functions"
 
-        // <inheritdoc />
+        /// <inheritdoc />
         public IChart Create(object data)
         {
             if (data == null)
