@@ -26,11 +26,11 @@ namespace Melmedex.MngdEngrData.ChartDataProvider.Plasticity
             // rejected.
             if (!(data is IDictionary<string, IReadOnlyDictionary<string, double>> inputData))
             {
-                throw new InvalidCastException(Message.CanNotCastToType("IDictionary<string, IReadOnlyDictionary<string, double>>") + ": " + "input data for Bilinear Hardening");
+                throw new InvalidCastException(Message.CanNotCastToType("IDictionary<string, IReadOnlyDictionary<string, double>>") + ": input data for Bilinear Hardening");
             }
 
             if (inputData == null || inputData.Count == 0)
-                throw new ArgumentNullException("No data is provided to produce chart data for " + "input data for Bilinear Hardening");
+                throw new ArgumentNullException("No data is provided to produce chart data for input data for Bilinear Hardening");
 
             //final chart result
             ChartXY result = new ChartXY(ChartTitle);
